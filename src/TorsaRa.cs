@@ -10,7 +10,7 @@ public class TorsaRa
 	{
 		public void InitMod(Mod _modInstance)
 		{
-			Log.Out(" Loading Patch: " + base.GetType().ToString());
+			Log.Out(" Loading Patch: " + GetType().ToString());
 			Harmony harmony = new Harmony(GetType().ToString());
 			harmony.PatchAll(Assembly.GetExecutingAssembly());
 		}
