@@ -26,7 +26,7 @@ public class TorsaRa
 			// Returning false makes Harmony skip the original AddPlayerToParty, so a player with
 			// this buff never joins the horde-night party; without the buff the original runs
 			// unchanged.
-			if (((EntityAlive)_player).Buffs.HasBuff("buffAvoidBloodmoon"))
+			if (_player.Buffs.HasBuff("buffAvoidBloodmoon"))
 				return false;
 			return true;
 		}
@@ -41,7 +41,7 @@ public class TorsaRa
 		{
 			// Skipping the original here means surviving horde night does not advance this
 			// challenge objective while the player holds the buff.
-			if (((EntityAlive)__instance.Player).Buffs.HasBuff("buffAvoidBloodmoon"))
+			if (__instance.Player.Buffs.HasBuff("buffAvoidBloodmoon"))
 				return false;
 			return true;
 		}
